@@ -4,9 +4,9 @@ public class Util
     {
         // The relative path resolves against the current working directory, not the executable's
         // folder.
-        System.IO.StreamReader i = new System.IO.StreamReader("data.txt");
-        string t = i.ReadToEnd();
-        i.Close();
-        return t;
+        System.IO.StreamReader reader = new System.IO.StreamReader("data.txt");
+        string text = reader.ReadToEnd();
+        reader.Close();
+        return text;
     }
 }
